@@ -27,8 +27,6 @@ namespace ErrorCode
             {
                 return null;
             }
-            // Looks up the field named by the member, so the result depends on which member name
-            // Enum.GetName picks for the value.
             BaseDescriptionAttribute attr = Attribute.GetCustomAttribute(type.GetField(valueStr), typeof(BaseDescriptionAttribute)) as BaseDescriptionAttribute;
             // With no attribute, the fallback is the member name, not a text key. Callers that
             // resolve keys should not expect the two to match.

@@ -218,7 +218,7 @@ namespace ErrorCode
             /// JA INPUT 块段值
             /// </summary>
             [BaseDescription("albl_Input_Block_segment_value")]
-            albl_UI_block_segment_value_empty = 3001,
+            albl_UI_block_segment_value_empty = 3002,
 
             /// <summary>
             /// 打孔工艺

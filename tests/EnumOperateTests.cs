@@ -20,6 +20,8 @@ namespace ErrorCode.Tests
         {
             Assert.Equal("albl_Set_values_manually", Error.CodePage.albl_Load_default_values_failed.GetBaseDescription().Method);
             Assert.Equal("msg_cut_failed", Tool.Cut.GetBaseDescription().Method);
+            Assert.Equal("albl_Input_point_segment_value", Error.CodePage.albl_UI_point_segment_value_empty.GetBaseDescription().Method);
+            Assert.Equal("albl_Input_Block_segment_value", Error.CodePage.albl_UI_block_segment_value_empty.GetBaseDescription().Method);
         }
 
         [Fact]
